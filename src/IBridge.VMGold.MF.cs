@@ -1,0 +1,10 @@
+namespace Bralerio.AppServices.IBridge.VMGold.MF
+{
+    public interface IMFDEPreSaleBridge
+    {
+    }
+
+    public interface IMFGoalDetailsBridge
+    {
+    }
+}
