@@ -197,10 +197,7 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
              switch (preSale)
             {
                 case MIDEPreSale.Quotation:
-                    QuotationBridgeMI bridgeMIQuotation = new QuotationBridgeMI(dataLib);
-                    // If QuotationBridgeMI does not implement IMIDEPreSaleBridgeMI, this explicit
-                    // cast throws InvalidCastException at run time instead of failing to compile.
-                    midePresale = (IMIDEPreSaleBridgeMI)bridgeMIQuotation;
+                    midePresale = new QuotationBridgeMI(dataLib);
                      break;
 
             }
