@@ -39,8 +39,7 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
                 {
                     
                     case MFDEPreSale.ScenarioPlanning:
-                        Bralerio.AppServices.MediatorBridge.VMGold.MF.ScenarioBridge scenarioBrideg = new ScenarioBridge(this.dataLibrary);
-                        curBridge=scenarioBrideg;
+                        curBridge = new ScenarioBridge(this.dataLibrary);
                         break;
                 }
             }
@@ -68,8 +67,7 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
                 switch(presale)
                 {
                     case MFDEPreSale.Miscellaneous:
-                        RiskAppetiteBridge bridgeMFRiskAppetite= new RiskAppetiteBridge(this.dataLibrary);
-                        misPresale =bridgeMFRiskAppetite;
+                        misPresale = new RiskAppetiteBridge(this.dataLibrary);
                         break;
                 }
                 
@@ -96,12 +94,10 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
                 switch(preSale)
                 {
                         case MFDEPreSale.GoalBasedPlanning:
-                            GoalBasePlanningBridge bridgeGoalBased= new GoalBasePlanningBridge(this.dataLibrary);
-                            goalBridge =bridgeGoalBased;
+                            goalBridge = new GoalBasePlanningBridge(this.dataLibrary);
                             break;
                         case MFDEPreSale.GoalFolioFundMapping:
-                            GoalBasePlanningBridge bridgeGoalBased1= new GoalBasePlanningBridge(this.dataLibrary);
-                            goalBridge =bridgeGoalBased1;
+                            goalBridge = new GoalBasePlanningBridge(this.dataLibrary);
                             break;
                 }
             }
