@@ -122,8 +122,8 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
                 switch(preSale)
                 {
                     case MFDEPreSale.Quotation:
-                        QuotationBridge quotationBrideg = new QuotationBridge(this.dataLibrary);
-                        curBridge=quotationBrideg;
+                        QuotationBridge quotationBridge = new QuotationBridge(this.dataLibrary);
+                        curBridge=quotationBridge;
                         break;
                     case MFDEPreSale.FreedomULIP:
                         FreedomULIPBridge freedomULIPBridge = new FreedomULIPBridge(this.dataLibrary);
