@@ -134,8 +134,8 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF
                         curBridge=PlanDreamzBridge;
                         break;
                     case MFDEPreSale.CustomizeWithdrwal:
-                        CustomizedWithdrawalPlanBridge CustomizeWithdrwal = new CustomizedWithdrawalPlanBridge(this.dataLibrary);
-                        curBridge=CustomizeWithdrwal;
+                        CustomizedWithdrawalPlanBridge customizedWithdrawalBridge = new CustomizedWithdrawalPlanBridge(this.dataLibrary);
+                        curBridge=customizedWithdrawalBridge;
                         break;
                     case MFDEPreSale.LeadGenerator:
                         LeadGeneratorBridge leadGeneratorBridge = new LeadGeneratorBridge(this.dataLibrary);
