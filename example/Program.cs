@@ -14,7 +14,6 @@ namespace Bralerio.AppServices.BridgeFactory.VMGold.MF.Example
         {
             DataLib dataLib = new DataLib();
             MFDEPreSaleBridgeFactory factory = new MFDEPreSaleBridgeFactory(dataLib);
-            MIDEPreSaleBridgeFactoryMI factoryMI = new MIDEPreSaleBridgeFactoryMI();
             Print("GetMFDEPreSale(Quotation)", factory.GetMFDEPreSale(MFDEPreSale.Quotation));
             Print("GetMFDEPreSale(GoalFolioFundMapping)", factory.GetMFDEPreSale(MFDEPreSale.GoalFolioFundMapping));
             Print("GetMFDEPreSale(ScenarioPlanning)", factory.GetMFDEPreSale(MFDEPreSale.ScenarioPlanning));
